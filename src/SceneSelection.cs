@@ -11,7 +11,7 @@ public class SceneSelection : MonoBehaviour {
 
 	void OnEnable () {
 		print ("enabld");
-		GameObject.Find ("CoinsText").GetComponent<UnityEngine.UI.Text> ().text =  PlayerPrefs.GetInt("TotalCoins", 0).ToString();
+		GameObject.Find ("CoinsText").GetComponent<UnityEngine.UI.Text> ().text =  PlayerPrefs.GetInt("Coins", 0).ToString();
 	}
 	// Update is called once per frame
 	void Update () {

@@ -19,7 +19,7 @@ public class rewardedVideoSc : MonoBehaviour
 	void Update()
 	{
 		if (coinsAwarded) {
-			StartCoroutine ("RewardCoins"); 
+			OnRewardedComplete ();
 			coinsAwarded = false;
 		}
 	}
